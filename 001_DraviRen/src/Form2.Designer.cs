@@ -1075,6 +1075,7 @@ namespace DraviRen
             this.cb_profiladi.Size = new System.Drawing.Size(121, 21);
             this.cb_profiladi.TabIndex = 10;
             this.cb_profiladi.SelectedIndexChanged += new System.EventHandler(this.cb_profiladi_SelectedIndexChanged);
+            this.cb_profiladi.TextChanged += new System.EventHandler(this.gunleri_kontrolet);
             // 
             // cb_dil
             // 

@@ -5,6 +5,7 @@ using System.Net;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
+using WelmeRex;
 
 namespace DraviRen
 {
@@ -216,7 +217,7 @@ namespace DraviRen
 
                 // An empty computer name falls back to the local host name.
                 if (txt_bilgisayaradi.Text == "")
-                    txt_bilgisayaradi.Text = Dns.GetHostEntry("").HostName;
+                    txt_bilgisayaradi.Text = Dns.GetHostEntry(Dns.GetHostName()).HostName;
 
                 // The language is global, taken from the Dil section rather than the profile.
                 // Setting it fires cb_dil_SelectedIndexChanged.
@@ -366,7 +367,9 @@ namespace DraviRen
         /// </summary>
         private void lst_yedeklenecek_dizinler_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lst_yedeklenecek_dizin_adi.SelectedIndex = lst_yedeklenecek_dizinler.SelectedIndex;
+            // Under Mono, binding the path list raises this before the name list has its items.
+            if (lst_yedeklenecek_dizin_adi.Items.Count > lst_yedeklenecek_dizinler.SelectedIndex)
+                lst_yedeklenecek_dizin_adi.SelectedIndex = lst_yedeklenecek_dizinler.SelectedIndex;
         }
 
         private void lst_yedeklenecek_dizin_adi_SelectedIndexChanged(object sender, EventArgs e)
@@ -1297,7 +1300,7 @@ namespace DraviRen
 
         private void btn_bilgisayar_adini_getir_Click(object sender, EventArgs e)
         {
-            txt_bilgisayaradi.Text=Dns.GetHostEntry("").HostName;
+            txt_bilgisayaradi.Text=Dns.GetHostEntry(Dns.GetHostName()).HostName;
         }
 
         /// <summary>
@@ -1632,7 +1635,7 @@ namespace DraviRen
         {
             if (txt_bilgisayaradi.Text == "")
             {
-                txt_bilgisayaradi.Text = Dns.GetHostEntry("").HostName;
+                txt_bilgisayaradi.Text = Dns.GetHostEntry(Dns.GetHostName()).HostName;
             }
         }
 

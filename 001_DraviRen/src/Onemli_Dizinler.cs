@@ -164,7 +164,7 @@ namespace DraviRen
                 string qw = "";
 
                 // The default server is the local host name plus the SQLEXPRESS instance.
-                string SERVERNAME = Microsoft.VisualBasic.Interaction.InputBox("SERVER NAME:", "", Dns.GetHostEntry("").HostName + "\\SQLEXPRESS", -1, -1);
+                string SERVERNAME = Microsoft.VisualBasic.Interaction.InputBox("SERVER NAME:", "", Dns.GetHostEntry(Dns.GetHostName()).HostName + "\\SQLEXPRESS", -1, -1);
                 string USER = Microsoft.VisualBasic.Interaction.InputBox("USER", "", "sa", -1, -1);
                 string PASS = Microsoft.VisualBasic.Interaction.InputBox("PASS", "", "****", -1, -1);
 
