@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using DraviRen;
+using Xunit;
+
+public class GirisTestleri : Ortam
+{
+    [Fact]
+    public void Varsayilan_sifre_Form2yi_acar_yanlis_sifre_kutuyu_temizler()
+    {
+        frm_Sifre_Girisi giris = new frm_Sifre_Girisi();
+        giris.Show();
+        Bul<TextBox>(giris, "txt_sifre").Text = "124";
+        Bul<Button>(giris, "button1").PerformClick();
+
+        Assert.Null(Application.OpenForms["Form2"]);
+        Assert.Equal("", Bul<TextBox>(giris, "txt_sifre").Text);
+        Assert.True(Alan<Timer>(giris, "timer1").Enabled);
+
+        Bul<TextBox>(giris, "txt_sifre").Text = "123";
+        Bul<Button>(giris, "button1").PerformClick();
+        Assert.NotNull(Application.OpenForms["Form2"]);
+        Assert.False(Alan<Timer>(giris, "timer1").Enabled);
+    }
+
+    [Fact]
+    public void Degistirilen_sifre_sifreli_saklanir_ve_girisi_acar()
+    {
+        Form2 form2 = Giris();
+        Alan<ToolStripMenuItem>(form2, "tsm_giris_sifresi").PerformClick();
+        Form degistir = Application.OpenForms["frm_Sifre_Degistir"];
+        Button buton = Bul<Button>(degistir, "btn_client_sifresi_degistir");
+        Assert.False(buton.Visible);
+        Bul<TextBox>(degistir, "txt_client_sifresi").Text = "yeni sifre";
+        Assert.True(buton.Visible);
+        buton.PerformClick();
+
+        Assert.DoesNotContain("yeni", (string)Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients").GetValue("key"));
+        Assert.Null(Giris("123"));
+        Assert.NotNull(Giris("yeni sifre"));
+    }
+}
