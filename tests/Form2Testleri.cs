@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using DraviRen;
 using Xunit;
@@ -109,5 +110,132 @@ public class Form2Testleri : Ortam
         form2.cb_profiladi.SelectedIndex = 1;
         form2.cb_profiladi.SelectedIndex = 0;
         Assert.Equal(new object[] { "", "*.tmp" }, form2.cb_dislanacak_dosya_dizin.Items.Cast<object>());
+    }
+
+    [Fact]
+    public void Saatler_hh00_gosterilir_diger_aktif_profille_cakisma_uyarilir()
+    {
+        Ini("Profil 2", "aktifpasif", "True");
+        Ini("Profil 2", "yedekleme_saatleri_a", "10");
+        Ini("Profil 2", "yedekleme_saatleri_b", "20");
+        Form2 form2 = Giris();
+        Label uyari = Bul<Label>(form2, "lbl_uyari");
+        Assert.Equal("Yedekleme Profil 2 ile çakışıyor.", uyari.Text);
+
+        form2.tb_yedekleme_saatleri_a.Value = 0;
+        Cagir(form2, "trackBar1_Scroll", null, EventArgs.Empty);
+        form2.tb_yedekleme_saatleri_b.Value = 9;
+        Cagir(form2, "tb_yedekleme_saatleri_b_Scroll", null, EventArgs.Empty);
+        Assert.Equal("00:00 09:00", Bul<Label>(form2, "lbl_yedekleme_saatleri_a").Text + " " + Bul<Label>(form2, "lbl_yedekleme_saatleri_b").Text);
+        Assert.Equal("", uyari.Text);
+
+        Ini("Profil 2", "aktifpasif", "False");
+        form2.tb_yedekleme_saatleri_b.Value = 12;
+        Cagir(form2, "tb_yedekleme_saatleri_b_Scroll", null, EventArgs.Empty);
+        Assert.Equal("", uyari.Text);
+    }
+
+    [Fact]
+    public void Imaj_yedek_acilir_surucu_secilir_kaldirilir_ve_kaydedilir()
+    {
+        Form2 form2 = Giris();
+        GroupBox grup = Bul<GroupBox>(form2, "groupBox_imaj_yedek");
+        ComboBox secilenler = Bul<ComboBox>(form2, "cb_imaj_alinacak_suruculer");
+        ListBox suruculer = Bul<ListBox>(form2, "lst_suruculer");
+        Assert.False(grup.Enabled);
+        Bul<CheckBox>(form2, "cb_imaj_yedek_aktif_pasif").Checked = true;
+        Assert.True(grup.Enabled);
+
+        suruculer.SelectedIndex = 0;
+        Bul<Button>(form2, "btn_surucu_sec").PerformClick();
+        Bul<Button>(form2, "btn_surucu_sec").PerformClick();
+        Assert.Equal(new[] { "C", suruculer.SelectedItem }, secilenler.Items.Cast<object>());
+        secilenler.SelectedIndex = 0;
+        Bul<Button>(form2, "btn_surucuyu_kaldir").PerformClick();
+        Assert.Equal(new[] { suruculer.SelectedItem }, secilenler.Items.Cast<object>());
+        Bul<ComboBox>(form2, "cb_imaj_tam_yedek_sikligi").Text = "14";
+        Bul<ComboBox>(form2, "cb_imaj_tam_yedek_sayisi").Text = "4";
+        form2.btnKaydet.PerformClick();
+
+        Assert.Equal("True " + suruculer.SelectedItem + " 4", Ini("Profil 1", "imaj_yedek_aktifpasif") + " " + Ini("Profil 1", "suruculer") + " " + Ini("Profil 1", "imaj_tam_yedek_sayisi"));
+        Assert.Contains("update_freq_image_full=1209600", File.ReadAllLines(Path.Combine(Klasor, "makrobck/data_Profil 1/settings.cfg")));
+    }
+
+    [Fact]
+    public void Genel_ayarlar_kaydedilir_sunucu_sifresi_sifreli_yazilir_ve_geri_gelir()
+    {
+        string bilgisayar = Dns.GetHostEntry(Dns.GetHostName()).HostName;
+        Form2 form2 = Giris();
+        TextBox ad = Bul<TextBox>(form2, "txt_bilgisayaradi");
+        TextBox lan = Bul<TextBox>(form2, "txt_lan_yedekleme_hizi");
+        Assert.Equal(bilgisayar, ad.Text);
+        ad.Text = "ofis";
+        Bul<TabControl>(form2, "tabControl1").SelectedIndex = 1;
+        Bul<Button>(form2, "btn_bilgisayar_adini_getir").PerformClick();
+        Assert.Equal(bilgisayar, ad.Text);
+        lan.Text = "";
+        Assert.Equal("-", lan.Text);
+
+        lan.Text = "1000";
+        Bul<CheckBox>(form2, "cb_internet_uzerinden_yedekleme_aktifpasif").Checked = true;
+        Assert.True(Bul<GroupBox>(form2, "gb_internet").Enabled);
+        Bul<TextBox>(form2, "txt_internet_sunucu_adi_ip").Text = "yedek.example";
+        Bul<TextBox>(form2, "txt_internet_sunucu_sifresi").Text = "gizli";
+        Bul<TextBox>(form2, "txt_server_key").Text = "anahtar";
+        form2.btnKaydet.PerformClick();
+        Assert.NotEqual("", Ini("Profil 1", "internet_sunucu_sifresi"));
+        Assert.DoesNotContain("gizli", File.ReadAllText(Path.Combine(Klasor, "ayarlar.ini")));
+
+        form2.cb_profiladi.SelectedIndex = 1;
+        Assert.Equal("", Bul<TextBox>(form2, "txt_internet_sunucu_sifresi").Text);
+        form2.cb_profiladi.SelectedIndex = 0;
+        Assert.Equal("gizli", Bul<TextBox>(form2, "txt_internet_sunucu_sifresi").Text);
+        Assert.Equal("anahtar", Bul<TextBox>(form2, "txt_server_key").Text);
+        string[] cfg = File.ReadAllLines(Path.Combine(Klasor, "makrobck/data_Profil 1/settings.cfg"));
+        Assert.Superset(new[] { "internet_authkey=gizli", "internet_server=yedek.example", "local_speed=128000", "internet_speed=-1", "internet_mode_enabled=true" }.ToHashSet(), cfg.ToHashSet());
+    }
+
+    [Fact]
+    public void Ingilizce_metinler_ayarlardan_gelir_giriste_de()
+    {
+        Form2 form2 = Giris();
+        form2.cb_dil.SelectedIndex = 1;
+        Assert.Equal("Settings Save Settings Monday", form2.Text + " " + form2.btnKaydet.Text + " " + Bul<CheckBox>(form2, "cb_hafta_1").Text);
+        Alan<ToolStripMenuItem>(form2, "tsm_giris_sifresi").PerformClick();
+        Assert.Equal("Login Password", Bul<Label>(Application.OpenForms["frm_Sifre_Degistir"], "lbl_client_sifresi").Text);
+        form2.btnKaydet.PerformClick();
+
+        frm_Sifre_Girisi giris = new frm_Sifre_Girisi();
+        giris.Show();
+        Assert.Equal("Please enter your password !", Bul<Label>(giris, "lbl_sifre_uyari").Text);
+    }
+
+    [Fact]
+    public void Kaydet_settings_cfg_yazar_etkin_profili_servise_gonderir()
+    {
+        Form2 form2 = Giris();
+        Gunler(form2, true, true, false, true, false, false, false);
+        Bul<ComboBox>(form2, "cb_artimli_yedek_sikligi").Text = "6";
+        Bul<TextBox>(form2, "txt_server_key").Text = "anahtar 1";
+        form2.btnKaydet.PerformClick();
+
+        string[] cfg = File.ReadAllLines(Path.Combine(Klasor, "makrobck/data_Profil 1/settings.cfg"));
+        Assert.Superset(new[] { "backup_window_incr_file=4-4/8-18;1-2/8-18;", "update_freq_incr=21600", "update_freq_full=604800", "update_freq_image_full=-604800" }.ToHashSet(), cfg.ToHashSet());
+        Assert.Equal(new[] { "sc stop TelreroBackup", "taskkill /IM DraviRenBackend.exe /F", "sc start TelreroBackup" }, File.ReadAllLines(Path.Combine(Stubs, "calls.log")));
+        Assert.Equal(File.ReadAllBytes(Path.Combine(Klasor, "makrobck/Profil 1.db")), File.ReadAllBytes(Path.Combine(Klasor, "makrobck/backup_client.db")));
+        Assert.Equal(cfg, File.ReadAllLines(Path.Combine(Klasor, "makrobck/data/settings.cfg")));
+        Assert.Equal("anahtar 1", File.ReadAllText(Path.Combine(Klasor, "server_idents.txt")));
+
+        form2.cb_profiladi.SelectedIndex = 1;
+        Gunler(form2, true, false, false, false, false, true, true);
+        form2.btnKaydet.PerformClick();
+        Assert.Contains("backup_window_full_image=1-1/8-18;6-7/8-18", File.ReadAllLines(Path.Combine(Klasor, "makrobck/data_Profil 2/settings.cfg")));
+        Assert.Equal(3, File.ReadAllLines(Path.Combine(Stubs, "calls.log")).Length);
+    }
+
+    static void Gunler(Form2 form2, params bool[] gunler)
+    {
+        for (int i = 0; i < 7; i++)
+            Bul<CheckBox>(form2, "cb_hafta_" + (i + 1)).Checked = gunler[i];
     }
 }
