@@ -45,6 +45,7 @@ namespace DraviRen
             liste.SelectedIndex = liste.Items.Count - 1;
             txt_dosya_dizin.Text = "";
             listele();
+            txt_dosya_dizin.Focus();
         }
 
         private void btn_kaldir_Click(object sender, EventArgs e)
