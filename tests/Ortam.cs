@@ -39,8 +39,11 @@ public class Ortam : IDisposable
     public void Dispose()
     {
         Kapat();
-        if (eskiSifre != null)
-            Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Clients").SetValue("key", eskiSifre);
+        RegistryKey clients = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Clients");
+        if (eskiSifre == null)
+            clients.DeleteValue("key", false);
+        else
+            clients.SetValue("key", eskiSifre);
     }
 
     public static void Kapat()
