@@ -19,9 +19,9 @@ public class ServisTestleri : Ortam
         Ini(profil, "yedekleme_saatleri_b", "24");
     }
 
-    static void Tik()
+    static void Tik(Service1 servis = null)
     {
-        Cagir(new Service1(), "myTimer_Elapsed", null, EventArgs.Empty);
+        Cagir(servis ?? new Service1(), "myTimer_Elapsed", null, EventArgs.Empty);
     }
 
     static string Dosya(string ad, string yaz = null)
@@ -61,15 +61,17 @@ public class ServisTestleri : Ortam
     [Fact]
     public void Yedekleme_surerken_gecmez_XP_ve_2003_de_durum_sorulmadan_gecer()
     {
+        Service1 servis = new Service1();
+        Tik(servis);
         HerZaman("Profil 2");
         File.WriteAllText(Path.Combine(Stubs, "busy"), "");
-        Tik();
+        Tik(servis);
         Assert.Equal("Profil 1", Ini("Genel", "enson"));
         Assert.Null(Dosya("../../stubs/bin/calls.log"));
         Assert.Contains("Profil 1 den Profil 2 ye devam eden yedekleme sebebi ile geçiş yapılamadı.", Dosya("log"));
 
         Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion").SetValue("ProductName", "Windows XP Professional");
-        Tik();
+        Tik(servis);
         Assert.Equal("Profil 2", Ini("Genel", "enson"));
     }
 

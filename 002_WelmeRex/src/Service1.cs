@@ -93,11 +93,12 @@ namespace WelmeRex
 
         }
         /// <summary>
-        /// Runs the client's status command. NOA is only ever set to "NOA" here and below, never
-        /// cleared, so once set it stays set for the life of the service.
+        /// Runs the client's status command. NOA is cleared first and set to "NOA" here (or below,
+        /// on XP and 2003) only when this tick's status says the client is idle.
         /// </summary>
         private void cmdstatus()
         {
+            NOA = "";
             string path = System.IO.Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
 
             
