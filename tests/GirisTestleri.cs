@@ -20,6 +20,8 @@ public class GirisTestleri : Ortam
         Bul<Button>(giris, "button1").PerformClick();
         Assert.NotNull(Application.OpenForms["Form2"]);
         Assert.False(Alan<Timer>(giris, "timer1").Enabled);
+        Application.OpenForms["Form2"].Close();
+        Assert.True(giris.IsDisposed);
     }
 
     [Fact]

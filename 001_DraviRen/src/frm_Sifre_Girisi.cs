@@ -69,9 +69,10 @@ namespace DraviRen
         }
         void formuac()
         {
-            // This form is only hidden, so it stays alive behind Form2.
+            // This form is only hidden behind Form2, and closing Form2 closes it, which ends the program.
             this.Hide();
             Form2 a = new Form2();
+            a.FormClosed += (s, e) => this.Close();
             a.Show();
             a.Focus();
         }
