@@ -214,10 +214,16 @@ public class Form2Testleri : Ortam
     public void Kaydet_settings_cfg_yazar_etkin_profili_servise_gonderir()
     {
         Form2 form2 = Giris();
+        Bul<TextBox>(form2, "txt_lan_yedekleme_hizi").Text = "1.5";
+        Assert.NotNull(Mesaj(() => form2.btnKaydet.PerformClick()));
+        Assert.False(File.Exists(Path.Combine(Stubs, "calls.log")));
+        Bul<TextBox>(form2, "txt_lan_yedekleme_hizi").Text = "-";
+
         Gunler(form2, true, true, false, true, false, false, false);
         Bul<ComboBox>(form2, "cb_artimli_yedek_sikligi").Text = "6";
         Bul<TextBox>(form2, "txt_server_key").Text = "anahtar 1";
-        form2.btnKaydet.PerformClick();
+        Bin_dosya("makrobck/data_Profil 1");
+        Assert.True(Biter(() => form2.btnKaydet.PerformClick()));
 
         string[] cfg = File.ReadAllLines(Path.Combine(Klasor, "makrobck/data_Profil 1/settings.cfg"));
         Assert.Superset(new[] { "backup_window_incr_file=4-4/8-18;1-2/8-18;", "update_freq_incr=21600", "update_freq_full=604800", "update_freq_image_full=-604800" }.ToHashSet(), cfg.ToHashSet());

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using DraviRen;
+using Microsoft.Win32;
 using Xunit;
 
 public class GirisTestleri : Ortam
@@ -35,9 +36,16 @@ public class GirisTestleri : Ortam
         Bul<TextBox>(degistir, "txt_client_sifresi").Text = "yeni sifre";
         Assert.True(buton.Visible);
         buton.PerformClick();
+        string kayitli = (string)Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients").GetValue("key");
+        buton.PerformClick();
 
-        Assert.DoesNotContain("yeni", (string)Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients").GetValue("key"));
+        Assert.DoesNotContain("yeni", kayitli);
+        Assert.NotEqual(kayitli, Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients").GetValue("key"));
         Assert.Null(Giris("123"));
         Assert.NotNull(Giris("yeni sifre"));
+
+        object eski = typeof(Form2).Assembly.GetType("DraviRen.Encrypt").GetMethod("EncryptString").Invoke(null, new object[] { "eski", "makrobackup" });
+        Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Clients").SetValue("key", eski);
+        Assert.NotNull(Giris("eski"));
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -63,6 +64,28 @@ public class Ortam : IDisposable
         Bul<TextBox>(giris, "txt_sifre").Text = sifre;
         Bul<Button>(giris, "button1").PerformClick();
         return (Form2)Application.OpenForms["Form2"];
+    }
+
+    /// <summary>
+    /// Runs the action and tells whether it ended within 30 s. Past that the child processes are
+    /// killed, so that a hang fails the test instead of stopping the run.
+    /// </summary>
+    public static bool Biter(Action eylem)
+    {
+        Stopwatch sure = Stopwatch.StartNew();
+        using (new System.Threading.Timer(_ => Process.Start("pkill", "-P " + Process.GetCurrentProcess().Id), null, 30000, -1))
+            eylem();
+        return sure.Elapsed.TotalSeconds < 30;
+    }
+
+    /// <summary>
+    /// Fills a folder of the programs with a thousand files, enough for a copy's listing of them to
+    /// fill a pipe.
+    /// </summary>
+    public static void Bin_dosya(string klasor)
+    {
+        for (int i = 0; i < 1000; i++)
+            File.WriteAllText(Path.Combine(Klasor, klasor, "dosya_" + i + ".txt"), "");
     }
 
     public static T Bul<T>(Control form, string ad) where T : Control

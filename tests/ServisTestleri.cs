@@ -50,11 +50,14 @@ public class ServisTestleri : Ortam
         Dosya("makrobck/Profil 2.db", "db 2");
         Dosya("makrobck/data_Profil 2/settings.cfg", "ayar 2");
         Dosya("server_idents_Profil 2.txt", "kimlik 2");
-        Tik();
+        Ini("Profil 3", "yedekleme_saatleri_a", "");
+        Bin_dosya("makrobck/data");
+        Assert.True(Biter(() => Tik()));
 
         Assert.Equal("Profil 2", Ini("Genel", "enson"));
         Assert.Equal(new[] { "canli db", "canli ayar", "canli kimlik" }, new[] { Dosya("makrobck/Profil 1.db"), Dosya("makrobck/data_Profil 1/settings.cfg"), Dosya("server_idents_Profil 1.txt") });
         Assert.Equal(new[] { "db 2", "ayar 2", "kimlik 2" }, new[] { Dosya("makrobck/backup_client.db"), Dosya("makrobck/data/settings.cfg"), Dosya("server_idents.txt") });
+        Assert.Equal(new[] { "", null }, new[] { Dosya("makrobck/data_Profil 1/dosya_999.txt"), Dosya("makrobck/data/dosya_999.txt") });
         Assert.Equal(new[] { "sc stop TelreroBackup", "taskkill /IM DraviRenBackend.exe /F", "sc start TelreroBackup" }, File.ReadAllLines(Path.Combine(Stubs, "calls.log")));
     }
 
@@ -76,7 +79,7 @@ public class ServisTestleri : Ortam
     }
 
     [Fact]
-    public void Gunu_saati_gelmemis_ya_da_pasif_profile_gecmez()
+    public void Gunu_saati_gelmemis_pasif_ya_da_gecisi_yapilamayan_profile_gecmez()
     {
         HerZaman("Profil 2");
         Ini("Profil 2", Gunler[((int)DateTime.Now.DayOfWeek + 6) % 7], "False");
@@ -87,6 +90,10 @@ public class ServisTestleri : Ortam
         HerZaman("Profil 2");
         Ini("Profil 2", "aktifpasif", "False");
         Tik();
+        HerZaman("Profil 2");
+        Directory.CreateDirectory(Path.Combine(Klasor, "islem.bat"));
+        Tik();
+        Directory.Delete(Path.Combine(Klasor, "islem.bat"));
         Assert.Equal("Profil 1", Ini("Genel", "enson"));
         Assert.Null(Dosya("../../stubs/bin/calls.log"));
     }

@@ -7,7 +7,8 @@ namespace DraviRen
     /// <summary>
     /// AES over the text's UTF-8 bytes, given as Base64 so it fits a registry value or an INI
     /// line. Key and IV both come from the SHA-256 of the key text, so the same text and key always
-    /// give the same string, which the login compares.
+    /// give the same string, which the login compares with a password stored encrypted. The login
+    /// password itself is now stored as a hash (HashString).
     /// </summary>
     static class Encrypt
     {
@@ -24,6 +25,21 @@ namespace DraviRen
         {
             byte[] veri = Encoding.UTF8.GetBytes(text);
             return Convert.ToBase64String(donusturucu(key, true).TransformFinalBlock(veri, 0, veri.Length));
+        }
+
+        /// <summary>
+        /// One-way salted hash (PBKDF2 with SHA-256), as "salt:hash" in Base64. Without a stored
+        /// value a new random salt is drawn; with one, its salt is used, so equal results mean the
+        /// same text.
+        /// </summary>
+        public static string HashString(string text, string stored = null)
+        {
+            byte[] tuz = new byte[16];
+            if (stored == null)
+                RandomNumberGenerator.Create().GetBytes(tuz);
+            else
+                tuz = Convert.FromBase64String(stored.Split(':')[0]);
+            return Convert.ToBase64String(tuz) + ":" + Convert.ToBase64String(new Rfc2898DeriveBytes(text, tuz, 10000, HashAlgorithmName.SHA256).GetBytes(32));
         }
 
         public static string DecryptString(string text, string key)

@@ -288,7 +288,7 @@ namespace DraviRen
                 }
 
                 read.Close();
-                conn.Clone();
+                cmd.Dispose();
                 conn.Close();
                 return "_" + say;
             }
@@ -336,7 +336,7 @@ namespace DraviRen
                 lst_yedeklenecek_dizin_adi.ValueMember = "Key";
 
                 read.Close();
-                conn.Clone();
+                cmd.Dispose();
                 conn.Close();
             }
             catch (Exception ex)
@@ -403,7 +403,7 @@ namespace DraviRen
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message.ToString());
             }
         }
         public void dizin_adi_duzenle(string profiladi, string id, string adi)
@@ -425,7 +425,7 @@ namespace DraviRen
             }
             catch (Exception ex)
             {
-
+                log_yaz("dizin_adi_duzenle: " + ex.Message.ToString());
             }
         }
         /// <summary>
@@ -463,6 +463,7 @@ namespace DraviRen
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message.ToString());
             }
         }
 
@@ -974,9 +975,10 @@ namespace DraviRen
                     // Closing standard input gives the batch's final pause end-of-input, so it
                     // returns instead of waiting for a key.
                     p.StandardInput.Close();
-                    // Blocks the form until the batch has finished.
-                    p.WaitForExit();
+                    // Blocks the form until the batch has finished. The output is read first, so a
+                    // long copy listing cannot fill the pipe and block the batch.
                     p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
 
                 }
                 #endregion
@@ -1121,8 +1123,9 @@ namespace DraviRen
         /// </summary>
         private void cfg_olustur(string profiladi)
         {
-            // Opened before the try. If the data_ folder of the profile does not exist, the
-            // exception goes to the caller, whose catch shows and logs it.
+            // Opened before the try. If the data_ folder of the profile does not exist, or a value
+            // cannot be converted, the exception goes to the caller, whose catch shows and logs it
+            // and does not push the profile to the service.
             StreamWriter sw = new StreamWriter(Application.StartupPath + "\\makrobck\\data_" + profiladi + "\\settings.cfg");
             try
             {
@@ -1229,7 +1232,7 @@ namespace DraviRen
             catch (Exception ex)
             {
                 sw.Close();
-                MessageBox.Show(ex.Message.ToString());
+                throw;
             }
         }
 
@@ -1372,7 +1375,7 @@ namespace DraviRen
                 {
                     for (int i = 0; i < cb_imaj_alinacak_suruculer.Items.Count; i++)
                     {
-                        if (cb_imaj_alinacak_suruculer.SelectedItem.ToString() == lst_suruculer.SelectedItem.ToString())
+                        if (cb_imaj_alinacak_suruculer.Items[i].ToString() == lst_suruculer.SelectedItem.ToString())
                         {
                             return;
                         }

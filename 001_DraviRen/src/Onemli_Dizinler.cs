@@ -263,7 +263,7 @@ namespace DraviRen
             try
             {
                 var directory = new FolderBrowserDialog();
-                directory.ShowDialog();
+                if (directory.ShowDialog() != DialogResult.OK) return;
 
                 // AllDirectories stops at the first unreadable subfolder, which aborts the whole
                 // search with an error message. Every folder holding an .mdf file is added, and

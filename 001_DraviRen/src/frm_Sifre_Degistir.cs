@@ -7,7 +7,7 @@ using WelmeRex;
 namespace DraviRen
 {
     /// <summary>
-    /// Dialog that replaces the client password, stored encrypted as the "key" value under
+    /// Dialog that replaces the client password, stored as a salted hash in the "key" value under
     /// HKLM\SOFTWARE\Clients.
     /// </summary>
     public class frm_Sifre_Degistir : Form
@@ -46,9 +46,8 @@ namespace DraviRen
             // CreateSubKey opens Clients if it already exists. Writing under HKLM needs write
             // access to that key.
             RegistryKey serverkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true).CreateSubKey("Clients");
-            serverkey.SetValue("key", Encrypt.EncryptString(txt_client_sifresi.Text, "makrobackup"));
+            serverkey.SetValue("key", Encrypt.HashString(txt_client_sifresi.Text));
             string key = (string)Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients").GetValue("key");
-            key = Encrypt.DecryptString(key, "makrobackup");
         }
 
         private void frm_Sifre_Degistir_Load(object sender, EventArgs e)

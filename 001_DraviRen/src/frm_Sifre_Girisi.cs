@@ -9,8 +9,8 @@ using WelmeRex;
 namespace DraviRen
 {
     /// <summary>
-    /// Start-up gate: Form2 opens only when the typed password encrypts to the value stored in the
-    /// registry.
+    /// Start-up gate: Form2 opens only when the typed password hashes to the value stored in the
+    /// registry, or encrypts to it where an earlier version stored it encrypted.
     /// </summary>
     public class frm_Sifre_Girisi : Form
     {
@@ -63,7 +63,7 @@ namespace DraviRen
             if (key == null || key == "")
             {
                 RegistryKey serverkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true).CreateSubKey("Clients");
-                serverkey.SetValue("key", Encrypt.EncryptString("123", "makrobackup"));
+                serverkey.SetValue("key", Encrypt.HashString("123"));
 
             }
         }
@@ -83,9 +83,9 @@ namespace DraviRen
             regkontrol();
             string key = (string)Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients").GetValue("key");
 
-            // Compares ciphertexts, so this relies on EncryptString giving the same output for the
-            // same text and key every time.
-            if (key == Encrypt.EncryptString(txt_sifre.Text, "makrobackup")) //Kayıtlı Şifre
+            // The hash is made with the stored value's salt. A password stored encrypted is compared
+            // as ciphertext, which relies on EncryptString giving the same output every time.
+            if (key == Encrypt.HashString(txt_sifre.Text, key) || key == Encrypt.EncryptString(txt_sifre.Text, "makrobackup")) //Kayıtlı Şifre
             {
                 timer1.Enabled = false;
                 formuac();                

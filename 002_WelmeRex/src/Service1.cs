@@ -125,11 +125,17 @@ namespace WelmeRex
             swOut.WaitForExit(0);
 
             if (swOut.StandardOutput.ReadToEnd().IndexOf("NOA") > 0) { NOA = "NOA"; }
+            swOut.Dispose();
 
 
         }
+        /// <summary>
+        /// A tick that comes while the previous one is still running (a switch can take longer
+        /// than the interval) is skipped.
+        /// </summary>
         private void myTimer_Elapsed(object sender, EventArgs e)
         {
+            if (!System.Threading.Monitor.TryEnter(myTimer)) return;
             try
             {
                 cmdstatus();
@@ -148,20 +154,20 @@ namespace WelmeRex
 
                 string ensonprofil = "";
 
-                // An empty or non-numeric hour value throws FormatException here. The outer catch
-                // logs it, and the whole tick is skipped for all profiles.
-                int profil_1_bas = Convert.ToInt32(profil1[7].ToString());
-                int profil_1_bit = Convert.ToInt32(profil1[8].ToString());
+                // An empty or non-numeric hour value counts as 0, so a profile that is not set up
+                // does not stop the others.
+                int.TryParse(profil1[7].ToString(), out int profil_1_bas);
+                int.TryParse(profil1[8].ToString(), out int profil_1_bit);
                 string profil_1_aktifpasif = "false";
                 profil_1_aktifpasif = ini.Read("Profil 1", "aktifpasif").ToString();
 
-                int profil_2_bas = Convert.ToInt32(profil2[7].ToString());
-                int profil_2_bit = Convert.ToInt32(profil2[8].ToString());
+                int.TryParse(profil2[7].ToString(), out int profil_2_bas);
+                int.TryParse(profil2[8].ToString(), out int profil_2_bit);
                 string profil_2_aktifpasif = "false";
                 profil_2_aktifpasif = ini.Read("Profil 2", "aktifpasif").ToString();
 
-                int profil_3_bas = Convert.ToInt32(profil3[7].ToString());
-                int profil_3_bit = Convert.ToInt32(profil3[8].ToString());
+                int.TryParse(profil3[7].ToString(), out int profil_3_bas);
+                int.TryParse(profil3[8].ToString(), out int profil_3_bit);
                 string profil_3_aktifpasif = "false";
                 profil_3_aktifpasif= ini.Read("Profil 3", "aktifpasif").ToString();
 
@@ -193,8 +199,8 @@ namespace WelmeRex
                     {
                         log_yaz("Sıra Profil 1 de");
                         profil1_yapildi = true;
-                        islemyap("Profil 1");
-                        ini.Write("Genel", "enson", "Profil 1");
+                        if (islemyap("Profil 1"))
+                            ini.Write("Genel", "enson", "Profil 1");
                     }
                     else
                     {
@@ -211,8 +217,8 @@ namespace WelmeRex
                     {
                         log_yaz("Sıra Profil 2 de");
                         profil2_yapildi = true;
-                        islemyap("Profil 2");
-                        ini.Write("Genel", "enson", "Profil 2");
+                        if (islemyap("Profil 2"))
+                            ini.Write("Genel", "enson", "Profil 2");
                     }
                     else
                     {
@@ -228,8 +234,8 @@ namespace WelmeRex
                     {
                         log_yaz("Sıra Profil 3 de");
                         profil3_yapildi = true;
-                        islemyap("Profil 3");
-                        ini.Write("Genel", "enson", "Profil 3");
+                        if (islemyap("Profil 3"))
+                            ini.Write("Genel", "enson", "Profil 3");
                     }
                     else
                     {
@@ -256,14 +262,19 @@ namespace WelmeRex
                 log_yaz("timer_ici: " + hata.Message.ToString());
 
             }
+            finally
+            {
+                System.Threading.Monitor.Exit(myTimer);
+            }
         }
         /// <summary>
         /// Stops the backup service, saves the live database, data folder and server idents under
         /// the current profile's name, and copies the target profile's files in. It then restarts
         /// the service. The service must be stopped first so the files are not in use while they
-        /// are copied.
+        /// are copied. Returns false when the switch could not be made, so the caller does not
+        /// record it.
         /// </summary>
-        private void islemyap(string profil)
+        private bool islemyap(string profil)
         {
             try
             {
@@ -278,7 +289,7 @@ namespace WelmeRex
                     if (enson_kontrol.IndexOfAny(new char[] { '"', '&', '|', '<', '>', '^', '%', '\r', '\n' }) >= 0)
                     {
                         log_yaz("Geçersiz profil adı: " + enson_kontrol);
-                        return;
+                        return false;
                     }
 
                     // The backend process is killed as well, in case it outlives the service stop.
@@ -290,11 +301,13 @@ namespace WelmeRex
                     string script6 = @"xcopy """ + path + @"\makrobck\data_" + profil + @"\*.*"" """ + path + @"\makrobck\data\*.*"" /Y";
                     string script7 = @"xcopy """ + path + @"\server_idents.txt"" """ + path + @"\server_idents_" + ini.Read("Genel", "enson").ToString() + @".txt"" /Y";
                     string script8 = @"xcopy """ + path + @"\server_idents_" + profil + @".txt"" """ + path + @"\server_idents.txt"" /Y";
+                    string script9 = @"del /Q """ + path + @"\makrobck\data\*.*""";
                     string satirsonu = "\r\n";
 
-                    // Order matters: stop, save current (3, 4, 7), restore target (5, 6, 8), then
+                    // Order matters: stop, save current (3, 4, 7), empty the live data folder (9) so
+                    // no file of the current profile stays in it, restore target (5, 6, 8), then
                     // start.
-                    string script_hepsi = @"@echo off" + satirsonu + script1 + satirsonu + script3 + satirsonu + script4 + satirsonu + script5 + satirsonu + script6 + satirsonu + script7 + satirsonu + script8 + satirsonu + script2 + satirsonu + "pause";
+                    string script_hepsi = @"@echo off" + satirsonu + script1 + satirsonu + script3 + satirsonu + script4 + satirsonu + script5 + satirsonu + script9 + satirsonu + script6 + satirsonu + script7 + satirsonu + script8 + satirsonu + script2 + satirsonu + "pause";
 
                     // Relative path: the file is created in the process working directory, which
                     // is also where the cmd below resolves "islem.bat".
@@ -320,7 +333,9 @@ namespace WelmeRex
                     swOut.StandardInput.WriteLine("islem.bat");
                     swOut.StandardInput.Flush();
                     swOut.StandardInput.Close();
-                    // Waits with no timeout until the batch and the cmd session have ended.
+                    // Reads the output to its end, so a long copy listing cannot fill the pipe and
+                    // block the batch, then waits until the batch and the cmd session have ended.
+                    swOut.StandardOutput.ReadToEnd();
                     swOut.WaitForExit();
 
 
@@ -334,15 +349,19 @@ namespace WelmeRex
             }
             catch (Exception hata)
             {
+                log_yaz("islemyap: " + hata.Message.ToString());
+                return false;
             }
+            return true;
         }
 
         protected override void OnStop()
         {
 
             log_yaz("  Servis Durdu.");
-            // Stops further ticks; a tick already running continues to its end.
-            myTimer.Enabled = false; 
+            // Waits for a tick already running to end, so its myTimer.Start() cannot turn the
+            // timer on again, then stops further ticks.
+            lock (myTimer) myTimer.Enabled = false;
 
 
         }
