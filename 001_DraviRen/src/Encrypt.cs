@@ -7,8 +7,8 @@ namespace DraviRen
     /// <summary>
     /// AES over the text's UTF-8 bytes, given as Base64 so it fits a registry value or an INI
     /// line. Key and IV both come from the SHA-256 of the key text, so the same text and key always
-    /// give the same string, which the login compares with a password stored encrypted. The login
-    /// password itself is now stored as a hash (HashString).
+    /// give the same string. The login compares it with a password stored encrypted by an earlier
+    /// version; a password saved now is stored as a hash (HashString).
     /// </summary>
     static class Encrypt
     {
