@@ -16,7 +16,7 @@ public class Ortam : IDisposable
 {
     public static readonly string Klasor = Application.StartupPath;
     public static readonly string Stubs = Path.GetFullPath(Path.Combine(Klasor, "../../stubs/bin"));
-    static readonly string Kaynak = Path.GetFullPath(Path.Combine(Klasor, "../../001_DraviRen"));
+    static readonly string Kaynak = Path.GetFullPath(Path.Combine(Klasor, "../../DraviRen"));
     readonly object eskiSifre = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Clients").GetValue("key");
 
     public Ortam()
