@@ -123,7 +123,7 @@ public class Form2Testleri : Ortam
         Assert.Equal("Yedekleme Profil 2 ile çakışıyor.", uyari.Text);
 
         form2.tb_yedekleme_saatleri_a.Value = 0;
-        Cagir(form2, "trackBar1_Scroll", null, EventArgs.Empty);
+        Cagir(form2, "tb_yedekleme_saatleri_a_Scroll", null, EventArgs.Empty);
         form2.tb_yedekleme_saatleri_b.Value = 9;
         Cagir(form2, "tb_yedekleme_saatleri_b_Scroll", null, EventArgs.Empty);
         Assert.Equal("00:00 09:00", Bul<Label>(form2, "lbl_yedekleme_saatleri_a").Text + " " + Bul<Label>(form2, "lbl_yedekleme_saatleri_b").Text);

@@ -11,14 +11,14 @@ public class GirisTestleri : Ortam
         frm_Sifre_Girisi giris = new frm_Sifre_Girisi();
         giris.Show();
         Bul<TextBox>(giris, "txt_sifre").Text = "124";
-        Bul<Button>(giris, "button1").PerformClick();
+        Bul<Button>(giris, "btn_tamam").PerformClick();
 
         Assert.Null(Application.OpenForms["Form2"]);
         Assert.Equal("", Bul<TextBox>(giris, "txt_sifre").Text);
         Assert.True(Alan<Timer>(giris, "timer1").Enabled);
 
         Bul<TextBox>(giris, "txt_sifre").Text = "123";
-        Bul<Button>(giris, "button1").PerformClick();
+        Bul<Button>(giris, "btn_tamam").PerformClick();
         Assert.NotNull(Application.OpenForms["Form2"]);
         Assert.False(Alan<Timer>(giris, "timer1").Enabled);
         Application.OpenForms["Form2"].Close();

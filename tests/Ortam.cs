@@ -62,7 +62,7 @@ public class Ortam : IDisposable
         frm_Sifre_Girisi giris = new frm_Sifre_Girisi();
         giris.Show();
         Bul<TextBox>(giris, "txt_sifre").Text = sifre;
-        Bul<Button>(giris, "button1").PerformClick();
+        Bul<Button>(giris, "btn_tamam").PerformClick();
         return (Form2)Application.OpenForms["Form2"];
     }
 

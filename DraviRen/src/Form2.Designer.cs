@@ -364,7 +364,7 @@ namespace DraviRen
             this.groupBox_dosya_yedek.TabIndex = 0;
             this.groupBox_dosya_yedek.TabStop = false;
             this.groupBox_dosya_yedek.Text = "Dosya Yedek";
-            this.groupBox_dosya_yedek.Enter += new System.EventHandler(this.groupBox1_Enter);
+            this.groupBox_dosya_yedek.Enter += new System.EventHandler(this.groupBox_dosya_yedek_Enter);
             // 
             // lst_yedeklenecek_dizin_adi
             // 
@@ -599,7 +599,7 @@ namespace DraviRen
             this.tb_yedekleme_saatleri_a.Name = "tb_yedekleme_saatleri_a";
             this.tb_yedekleme_saatleri_a.Size = new System.Drawing.Size(500, 45);
             this.tb_yedekleme_saatleri_a.TabIndex = 2;
-            this.tb_yedekleme_saatleri_a.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.tb_yedekleme_saatleri_a.Scroll += new System.EventHandler(this.tb_yedekleme_saatleri_a_Scroll);
             // 
             // cb_hafta_7
             // 
@@ -1116,7 +1116,7 @@ namespace DraviRen
             this.tsm_ayarlar.Name = "tsm_ayarlar";
             this.tsm_ayarlar.Size = new System.Drawing.Size(56, 20);
             this.tsm_ayarlar.Text = "Ayarlar";
-            this.tsm_ayarlar.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.tsm_ayarlar.Click += new System.EventHandler(this.tsm_ayarlar_Click);
             // 
             // tsm_giris_sifresi
             // 

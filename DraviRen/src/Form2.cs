@@ -349,7 +349,7 @@ namespace DraviRen
         /// <summary>
         /// The trackbar values run from 0 to 24.
         /// </summary>
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void tb_yedekleme_saatleri_a_Scroll(object sender, EventArgs e)
         {
             lbl_yedekleme_saatleri_a.Text = zamanadonustur(tb_yedekleme_saatleri_a.Value.ToString());
             cakismakontrol();
@@ -1341,7 +1341,7 @@ namespace DraviRen
             fm.ShowDialog();
         }
 
-        private void groupBox1_Enter(object sender, EventArgs e)
+        private void groupBox_dosya_yedek_Enter(object sender, EventArgs e)
         {
 
         }
@@ -1685,7 +1685,7 @@ namespace DraviRen
 
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void tsm_ayarlar_Click(object sender, EventArgs e)
         {
 
         }

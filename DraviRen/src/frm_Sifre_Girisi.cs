@@ -16,7 +16,7 @@ namespace DraviRen
     {
         private IContainer components;
         private TextBox txt_sifre;
-        private Button button1;
+        private Button btn_tamam;
         private Label lbl_sifre_uyari;
         private Timer timer1;
 
@@ -27,17 +27,17 @@ namespace DraviRen
         INIFile inif = new INIFile(Application.StartupPath + "\\ayarlar.ini");
         INIFile iniff = new INIFile(Application.StartupPath + "\\ayarlar.ini");
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_tamam_Click(object sender, EventArgs e)
         {
             sifrekontrol();
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void txt_sifre_TextChanged(object sender, EventArgs e)
         {
             
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void lbl_sifre_uyari_Click(object sender, EventArgs e)
         {
             
         }
@@ -100,7 +100,7 @@ namespace DraviRen
             }
         }
 
-        private void textBox1_KeyDown(object sender, KeyEventArgs e)
+        private void txt_sifre_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter submits the same way as the OK button.
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
@@ -138,7 +138,7 @@ namespace DraviRen
         {
             this.components = new Container();
             this.txt_sifre = new TextBox();
-            this.button1 = new Button();
+            this.btn_tamam = new Button();
             this.lbl_sifre_uyari = new Label();
             this.timer1 = new Timer(this.components);
             this.SuspendLayout();
@@ -150,18 +150,18 @@ namespace DraviRen
             this.txt_sifre.PasswordChar = '*';
             this.txt_sifre.Size = new Size(153, 20);
             this.txt_sifre.TabIndex = 0;
-            this.txt_sifre.TextChanged += new EventHandler(this.textBox1_TextChanged);
-            this.txt_sifre.KeyDown += new KeyEventHandler(this.textBox1_KeyDown);
+            this.txt_sifre.TextChanged += new EventHandler(this.txt_sifre_TextChanged);
+            this.txt_sifre.KeyDown += new KeyEventHandler(this.txt_sifre_KeyDown);
             // 
-            // button1
+            // btn_tamam
             // 
-            this.button1.Location = new Point(164, 10);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(40, 37);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "OK";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.btn_tamam.Location = new Point(164, 10);
+            this.btn_tamam.Name = "btn_tamam";
+            this.btn_tamam.Size = new Size(40, 37);
+            this.btn_tamam.TabIndex = 1;
+            this.btn_tamam.Text = "OK";
+            this.btn_tamam.UseVisualStyleBackColor = true;
+            this.btn_tamam.Click += new EventHandler(this.btn_tamam_Click);
             // 
             // lbl_sifre_uyari
             // 
@@ -171,7 +171,7 @@ namespace DraviRen
             this.lbl_sifre_uyari.Size = new Size(113, 13);
             this.lbl_sifre_uyari.TabIndex = 2;
             this.lbl_sifre_uyari.Text = "Lütfen Şifrenizi Giriniz !";
-            this.lbl_sifre_uyari.Click += new EventHandler(this.label1_Click);
+            this.lbl_sifre_uyari.Click += new EventHandler(this.lbl_sifre_uyari_Click);
             // 
             // timer1
             // 
@@ -185,7 +185,7 @@ namespace DraviRen
             this.BackColor = SystemColors.ScrollBar;
             this.ClientSize = new Size(209, 56);
             this.Controls.Add(this.lbl_sifre_uyari);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btn_tamam);
             this.Controls.Add(this.txt_sifre);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "frm_Sifre_Girisi";
