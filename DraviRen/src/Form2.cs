@@ -283,7 +283,6 @@ namespace DraviRen
 
                 while (read.Read())
                 {
-                    say = "";
                     say = read["adet"].ToString();
                 }
 
@@ -1524,9 +1523,9 @@ namespace DraviRen
                 uyari2 = iniff.Read(db, "uyari2").ToString();
                 uyari3 = iniff.Read(db, "uyari3").ToString();
 
-                profil1_ilecakisiyor = iniff.Read(("ingilizce"), "profil1_ilecakisiyor").ToString();
-                profil2_ilecakisiyor = iniff.Read(("ingilizce"), "profil2_ilecakisiyor").ToString();
-                profil3_ilecakisiyor = iniff.Read(("ingilizce"), "profil3_ilecakisiyor").ToString();
+                profil1_ilecakisiyor = iniff.Read(db, "profil1_ilecakisiyor").ToString();
+                profil2_ilecakisiyor = iniff.Read(db, "profil2_ilecakisiyor").ToString();
+                profil3_ilecakisiyor = iniff.Read(db, "profil3_ilecakisiyor").ToString();
             }
         }
 
@@ -1709,7 +1708,7 @@ namespace DraviRen
 
         private void txt_yedeklenecek_dizin_adi_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 dizinleri_listele(cb_profiladi.Text);
             }

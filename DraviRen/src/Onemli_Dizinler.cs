@@ -117,7 +117,7 @@ namespace DraviRen
             }
             // Strips the trailing separator: "a;b;" becomes "a;b". With no rows qw is empty, so
             // Remove(-1) throws, and the caller's catch absorbs it.
-            return qw = qw.Remove(qw.Length - 1);
+            return qw.Remove(qw.Length - 1);
         }
         /// <summary>
         /// Returns one database's file paths, each followed by '*', e.g.
@@ -147,7 +147,6 @@ namespace DraviRen
                         qw = qw + dr.GetString(0) + "*";
                     }
                 }
-                baglanti.Close();
                 baglanti.Close();
             }
             catch (Exception)

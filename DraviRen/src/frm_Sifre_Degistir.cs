@@ -47,7 +47,6 @@ namespace DraviRen
             // access to that key.
             RegistryKey serverkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true).CreateSubKey("Clients");
             serverkey.SetValue("key", Encrypt.HashString(txt_client_sifresi.Text));
-            string key = (string)Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients").GetValue("key");
         }
 
         private void frm_Sifre_Degistir_Load(object sender, EventArgs e)

@@ -24,7 +24,6 @@ namespace DraviRen
         {
             InitializeComponent();
         }
-        INIFile inif = new INIFile(Application.StartupPath + "\\ayarlar.ini");
         INIFile iniff = new INIFile(Application.StartupPath + "\\ayarlar.ini");
 
         private void btn_tamam_Click(object sender, EventArgs e)
@@ -103,7 +102,7 @@ namespace DraviRen
         private void txt_sifre_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter submits the same way as the OK button.
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
             {
                 sifrekontrol();
             }

@@ -158,18 +158,15 @@ namespace WelmeRex
                 // does not stop the others.
                 int.TryParse(profil1[7].ToString(), out int profil_1_bas);
                 int.TryParse(profil1[8].ToString(), out int profil_1_bit);
-                string profil_1_aktifpasif = "false";
-                profil_1_aktifpasif = ini.Read("Profil 1", "aktifpasif").ToString();
+                string profil_1_aktifpasif = ini.Read("Profil 1", "aktifpasif").ToString();
 
                 int.TryParse(profil2[7].ToString(), out int profil_2_bas);
                 int.TryParse(profil2[8].ToString(), out int profil_2_bit);
-                string profil_2_aktifpasif = "false";
-                profil_2_aktifpasif = ini.Read("Profil 2", "aktifpasif").ToString();
+                string profil_2_aktifpasif = ini.Read("Profil 2", "aktifpasif").ToString();
 
                 int.TryParse(profil3[7].ToString(), out int profil_3_bas);
                 int.TryParse(profil3[8].ToString(), out int profil_3_bit);
-                string profil_3_aktifpasif = "false";
-                profil_3_aktifpasif= ini.Read("Profil 3", "aktifpasif").ToString();
+                string profil_3_aktifpasif = ini.Read("Profil 3", "aktifpasif").ToString();
 
                 // Read once per tick. The conditions below compare against this snapshot, but
                 // islemyap reads the file again. If two windows overlap, the later profile is
@@ -204,8 +201,7 @@ namespace WelmeRex
                     }
                     else
                     {
-                        String logggg = ensonprofil + " den Profil 1 e devam eden yedekleme sebebi ile geçiş yapılamadı. "; ;
-                        log_yaz(logggg);
+                        log_yaz(ensonprofil + " den Profil 1 e devam eden yedekleme sebebi ile geçiş yapılamadı. ");
                     }
                    
                 }
@@ -222,8 +218,7 @@ namespace WelmeRex
                     }
                     else
                     {
-                        String logggg = ensonprofil + " den Profil 2 ye devam eden yedekleme sebebi ile geçiş yapılamadı. "; ;
-                        log_yaz(logggg);
+                        log_yaz(ensonprofil + " den Profil 2 ye devam eden yedekleme sebebi ile geçiş yapılamadı. ");
                     }
                    
                 }
@@ -239,8 +234,7 @@ namespace WelmeRex
                     }
                     else
                     {
-                        String logggg = ensonprofil + " den Profil 3 e devam eden yedekleme sebebi ile geçiş yapılamadı. "; ;
-                        log_yaz(logggg);
+                        log_yaz(ensonprofil + " den Profil 3 e devam eden yedekleme sebebi ile geçiş yapılamadı. ");
                     }
                     
                 }
